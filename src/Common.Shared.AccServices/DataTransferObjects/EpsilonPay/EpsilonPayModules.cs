@@ -1,0 +1,10 @@
+namespace Common.Shared.AccServices.DataTransferObjects.EpsilonPay
+{
+    public enum EpsilonPayModules
+    {
+        QuickPay,
+        BillPayments,
+        Aggregator,
+        Testing
+    } 
+}

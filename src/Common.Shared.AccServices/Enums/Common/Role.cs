@@ -1,0 +1,8 @@
+namespace Common.Shared.AccServices.Enums.Common
+{
+    public enum Role
+    {
+        Admin,
+        Partner
+    }
+}

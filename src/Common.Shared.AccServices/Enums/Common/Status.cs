@@ -1,0 +1,9 @@
+namespace Common.Shared.AccServices.Enums.Common
+{
+    public enum Status
+    {
+        Inactive,
+        Active,
+        Expired
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.Shared.AccServices.Enums.Notification
+{
+    public enum NotificationKind
+    {
+        Activity,
+        AppUdate,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Common.Shared.AccServices.Enums.Notification
+{
+    public enum NotificationSeverity
+    {
+        Info,
+        Warning,
+        Critical
+    }
+}

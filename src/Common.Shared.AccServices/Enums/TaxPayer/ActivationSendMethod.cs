@@ -1,0 +1,8 @@
+namespace Common.Shared.AccServices.Enums.TaxPayer
+{
+    public enum ActivationSendMethod
+    {
+        SMS,
+        Email
+    }
+}

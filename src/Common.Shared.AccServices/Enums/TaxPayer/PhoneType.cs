@@ -1,0 +1,9 @@
+namespace Common.Shared.AccServices.Enums.TaxPayer
+{
+    public enum PhoneType
+    {
+        Landline,
+        Mobile,
+        Fax
+    }
+}

@@ -1,0 +1,11 @@
+namespace Common.Shared.AccServices.Enums.TaxpayerAccountantConcede
+{
+    public enum ConcedeState
+    {
+        NoRequest,
+        RegistrationRequest,
+        RegistrationRefusal,
+        RegistrationAcceptance,
+        Registered
+    }
+}

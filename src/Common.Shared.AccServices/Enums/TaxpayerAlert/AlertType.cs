@@ -1,0 +1,10 @@
+namespace Common.Shared.AccServices.Enums.TaxpayerAlert
+{
+    public enum AlertType
+    {
+        None,
+        Email,
+        Sms,
+        All
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.Shared.AccServices.Enums.TaxpayerFinTransaction
+{
+    public enum TransactionSource
+    {
+        System, 
+        EFKA
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.Shared.AccServices.Enums.Tenant
+{
+    public enum AccessMode
+    {
+        Sandbox,
+        Live
+    }
+}

@@ -1,0 +1,6 @@
+namespace Common.Shared.AccServices.DataTransferObjects.Taxpayer;
+public class TaxpayerActivationChangeTINDto
+{
+    public Guid TaxpayerId{ get; set; }
+    public string NewTIN { get; set; } = null!;
+}
