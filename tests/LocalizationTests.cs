@@ -2,7 +2,10 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
 using Common.Shared.AccServices.Enums.Debt;
+using Common.Shared.AccServices.Enums.Document;
 using Common.Shared.AccServices.Enums.Supplier;
+using Common.Shared.AccServices.Enums.TaxPayer;
+using Common.Shared.AccServices.Enums.Taxpayer;
 using Common.Shared.AccServices.Enums.Tenant;
 using Common.Shared.AccServices.Localization;
 
@@ -20,6 +23,17 @@ public class LocalizationTests
         Assert.Equal("Electric Power", Attribute<DisplayAttribute>(SupplierType.Energy).GetName());
         Assert.Equal("Cosmote", Attribute<DisplayAttribute>(SupplierCompany.Cosmote).GetName());
         Assert.Equal("Sonic.Business", Attribute<DisplayAttribute>(TenantTypeFamily.Business).GetName());
+    }
+
+    [Fact]
+    public void Each_label_names_its_own_member()
+    {
+        Assert.Equal("EFKA notices", Attribute<DisplayAttribute>(DebtType.EFKA_Notice).GetName());
+        Assert.Equal("EFKA settlements", Attribute<DisplayAttribute>(DebtType.EFKA_Settlements).GetName());
+        Assert.Equal("EFKA Employer", Attribute<DisplayAttribute>(EServiceType.EfkaEmployer).GetName());
+        Assert.Equal("AADE Info", Attribute<DisplayAttribute>(SyncType.AadeInfo).GetName());
+        Assert.Equal("HERON", Attribute<DisplayAttribute>(SupplierCompany.Heron).GetName());
+        Assert.Equal("Tax Clearance Note", Attribute<DisplayAttribute>(TaxDocumentType.TaxClearanceNote).GetName());
     }
 
     [Fact]

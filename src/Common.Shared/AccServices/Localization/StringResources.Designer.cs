@@ -75,7 +75,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Age of insolvent/dead taxpayers.
+        ///   Looks up a localized string similar to AADE Info.
         /// </summary>
         public static string sAadeInfo {
             get {
@@ -228,7 +228,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Payment Reference.
+        ///   Looks up a localized string similar to EFKA notices.
         /// </summary>
         public static string sEFKA_Notice {
             get {
@@ -237,7 +237,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Balance.
+        ///   Looks up a localized string similar to EFKA settlements.
         /// </summary>
         public static string sEFKA_Settlements {
             get {
@@ -246,7 +246,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to EMPLOYER&apos;S TIN.
+        ///   Looks up a localized string similar to EFKA Employer.
         /// </summary>
         public static string sEfkaEmployer {
             get {
@@ -336,7 +336,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Non-transmitted income based on an electronic invoice.
+        ///   Looks up a localized string similar to HERON.
         /// </summary>
         public static string sHeron {
             get {
@@ -507,7 +507,7 @@ namespace Common.Shared.AccServices.Localization {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Tax clearance note is valid only in the official printed form. This is an electronic coverage.
+        ///   Looks up a localized string similar to Tax Clearance Note.
         /// </summary>
         public static string sTaxClearanceNote {
             get {
