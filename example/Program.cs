@@ -1,4 +1,4 @@
-// Uses Common.Shared.AccServices as the platform's services do, and prints what each job gives.
+// Uses Common.Shared.AccServices as the platform's services do: a label, a message id, a credentials check and JSON.
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
